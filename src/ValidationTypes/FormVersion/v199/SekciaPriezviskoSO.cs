@@ -1,0 +1,14 @@
+namespace eGO.ValidationTypes.FormVersion.v199 {
+    using eGO.Common.Validation;
+    using eGO.Common.Validation.Defaults.AttributeValidation;
+    using eGO.Common.Validation.Defaults.DomainValidation;
+    using eGO.Common.Validation.CompositionValidation;
+    using eGO.Common.Validation.ValidationTypeClasses;
+    
+    public partial class SekciaPriezviskoSO : ValidationSectionBase {
+        public string PriezviskoSO {
+            get { return _PriezviskoSO; }
+            set { _PriezviskoSO = value; }
+        }
+    }
+}
