@@ -7,6 +7,21 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class AdresaSidlaSpolocnosti : ValidationSectionBase {
+        private string _UlicaAS;
+        private string _PSCAS;
+        private string _StatAS;
+        private string _OkresAS;
+        private string _StatASItemName;
+        private string _OkresASNonCodeList;
+        private string _OkresASItemName;
+        private string _ObecAS;
+        private string _KrajAS;
+        private List<SekciaCisloAS> _SekciaCisloAS;
+        private string _KrajASNonCodeList;
+        private string _KrajASItemName;
+        private string _ObecASNonCodeList;
+        private string _ObecASItemName;
+        
         public string UlicaAS {
             get { return _UlicaAS; }
             set { _UlicaAS = value; }

@@ -7,6 +7,21 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class AdresaStanicePracoviskaKontroly : ValidationSectionBase {
+        private string _UlicaPK;
+        private string _PSCPK;
+        private string _StatPK;
+        private string _OkresPK;
+        private string _OkresPKNonCodeList;
+        private string _OkresPKItemName;
+        private string _StatPKItemName;
+        private string _ObecPK;
+        private string _KrajPK;
+        private List<SekciaCisloPK> _SekciaCisloPK;
+        private string _KrajPKNonCodeList;
+        private string _KrajPKItemName;
+        private string _ObecPKNonCodeList;
+        private string _ObecPKItemName;
+        
         public string UlicaPK {
             get { return _UlicaPK; }
             set { _UlicaPK = value; }

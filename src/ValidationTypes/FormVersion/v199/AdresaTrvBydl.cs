@@ -7,6 +7,21 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class AdresaTrvBydl : ValidationSectionBase {
+        private string _Ulica;
+        private string _PSC;
+        private string _Stat;
+        private string _Okres;
+        private string _StatItemName;
+        private string _OkresNonCodeList;
+        private string _OkresItemName;
+        private string _Obec;
+        private string _Kraj;
+        private List<SekciaCisloFO> _SekciaCisloFO;
+        private string _KrajNonCodeList;
+        private string _KrajItemName;
+        private string _ObecNonCodeList;
+        private string _ObecItemName;
+        
         public string Ulica {
             get { return _Ulica; }
             set { _Ulica = value; }

@@ -7,6 +7,12 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class InformacieOOpravnenejOsobe : ValidationSectionBase {
+        private string _NazovSpolocnosti;
+        private List<SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
+        private List<InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
+        private List<AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
+        private List<SekciaPomocna2> _SekciaPomocna2;
+        
         public string NazovSpolocnosti {
             get { return _NazovSpolocnosti; }
             set { _NazovSpolocnosti = value; }

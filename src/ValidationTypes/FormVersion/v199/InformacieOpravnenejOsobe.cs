@@ -7,6 +7,13 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class InformacieOpravnenejOsobe : ValidationSectionBase {
+        private List<SkeciaMenoSO> _SkeciaMenoSO;
+        private List<SekciaTitulPMSO> _SekciaTitulPMSO;
+        private string _TypStatutara;
+        private string _TypStatutaraItemName;
+        private List<SekciaPriezviskoSO> _SekciaPriezviskoSO;
+        private List<SekciaTitulZMSO> _SekciaTitulZMSO;
+        
         public List<SkeciaMenoSO> SkeciaMenoSO {
             get { return _SkeciaMenoSO; }
             set { _SkeciaMenoSO = value; }

@@ -6,6 +6,8 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class PrvaSekcia : ValidationSectionBase {
+        private string _ZiadostOZrusenieOsvedceniaTechnikaMontazePlynovehoZariadenia;
+        
         public string ZiadostOZrusenieOsvedceniaTechnikaMontazePlynovehoZariadenia {
             get { return _ZiadostOZrusenieOsvedceniaTechnikaMontazePlynovehoZariadenia; }
             set { _ZiadostOZrusenieOsvedceniaTechnikaMontazePlynovehoZariadenia = value; }

@@ -6,6 +6,8 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaCislo : ValidationSectionBase {
+        private string _CisloRusenehoOsvedcenia;
+        
         public string CisloRusenehoOsvedcenia {
             get { return _CisloRusenehoOsvedcenia; }
             set { _CisloRusenehoOsvedcenia = value; }

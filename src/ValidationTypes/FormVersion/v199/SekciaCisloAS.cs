@@ -6,6 +6,11 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaCisloAS : ValidationSectionBase {
+        private string _SupCisloAS;
+        private string _lbl_lomkaAS;
+        private string _OrientCisloAS;
+        private string _lbl_CisloAS;
+        
         public string SupCisloAS {
             get { return _SupCisloAS; }
             set { _SupCisloAS = value; }

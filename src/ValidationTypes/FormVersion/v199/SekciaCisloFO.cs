@@ -6,6 +6,11 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaCisloFO : ValidationSectionBase {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
+        
         public string SupCisloFO {
             get { return _SupCisloFO; }
             set { _SupCisloFO = value; }

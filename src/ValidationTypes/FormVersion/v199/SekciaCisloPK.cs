@@ -6,6 +6,11 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaCisloPK : ValidationSectionBase {
+        private string _SupCisloPK;
+        private string _lbl_lomkaPK;
+        private string _OrientCisloPK;
+        private string _lbl_CisloPK;
+        
         public string SupCisloPK {
             get { return _SupCisloPK; }
             set { _SupCisloPK = value; }

@@ -7,6 +7,9 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaInformacieOTechnikovi : ValidationSectionBase {
+        private List<AdresaTrvBydl> _AdresaTrvBydl;
+        private List<SekciaPomocna> _SekciaPomocna;
+        
         public List<AdresaTrvBydl> AdresaTrvBydl {
             get { return _AdresaTrvBydl; }
             set { _AdresaTrvBydl = value; }

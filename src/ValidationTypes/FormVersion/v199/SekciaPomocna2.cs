@@ -6,6 +6,11 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaPomocna2 : ValidationSectionBase {
+        private string _ICO;
+        private string _PravnaForma;
+        private string _PravnaFormaItemName;
+        private string _DIC;
+        
         public string ICO {
             get { return _ICO; }
             set { _ICO = value; }

@@ -6,6 +6,8 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaPriezviskoSO : ValidationSectionBase {
+        private string _PriezviskoSO;
+        
         public string PriezviskoSO {
             get { return _PriezviskoSO; }
             set { _PriezviskoSO = value; }

@@ -6,6 +6,9 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaTitulPMSO : ValidationSectionBase {
+        private string _TitulPMSO;
+        private string _TitulPMSOItemName;
+        
         public string TitulPMSO {
             get { return _TitulPMSO; }
             set { _TitulPMSO = value; }

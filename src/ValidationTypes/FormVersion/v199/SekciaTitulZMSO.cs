@@ -6,6 +6,9 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SekciaTitulZMSO : ValidationSectionBase {
+        private string _TitulZSO;
+        private string _TitulZSOItemName;
+        
         public string TitulZSO {
             get { return _TitulZSO; }
             set { _TitulZSO = value; }

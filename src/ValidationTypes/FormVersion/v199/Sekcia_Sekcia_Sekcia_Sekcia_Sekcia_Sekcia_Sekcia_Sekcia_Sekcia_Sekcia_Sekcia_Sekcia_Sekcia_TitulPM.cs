@@ -6,6 +6,9 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM : ValidationSectionBase {
+        private string _TitulPM;
+        private string _TitulPMItemName;
+        
         public string TitulPM {
             get { return _TitulPM; }
             set { _TitulPM = value; }

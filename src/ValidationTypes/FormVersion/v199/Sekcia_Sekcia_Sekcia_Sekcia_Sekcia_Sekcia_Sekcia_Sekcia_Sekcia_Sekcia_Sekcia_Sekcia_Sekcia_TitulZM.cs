@@ -6,6 +6,9 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM : ValidationSectionBase {
+        private string _TitulZM;
+        private string _TitulZMItemName;
+        
         public string TitulZM {
             get { return _TitulZM; }
             set { _TitulZM = value; }

@@ -6,6 +6,8 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SkeciaMenoSO : ValidationSectionBase {
+        private string _MenoSO;
+        
         public string MenoSO {
             get { return _MenoSO; }
             set { _MenoSO = value; }

@@ -6,6 +6,10 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class SpecifickeInformacieKOpravnenejOsobe : ValidationSectionBase {
+        private string _PracoviskoMontazePlyn;
+        private string _IdentifikacneCislo;
+        private string _StanicaTechnickejKontrolyItemName;
+        
         public string PracoviskoMontazePlyn {
             get { return _PracoviskoMontazePlyn; }
             set { _PracoviskoMontazePlyn = value; }

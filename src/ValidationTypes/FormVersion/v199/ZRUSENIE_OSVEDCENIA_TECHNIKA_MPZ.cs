@@ -7,6 +7,12 @@ namespace eGO.ValidationTypes.FormVersion.v199 {
     using eGO.Common.Validation.ValidationTypeClasses;
     
     public partial class ZRUSENIE_OSVEDCENIA_TECHNIKA_MPZ : ValidationSectionBase {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
+        private List<InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
+        private List<AdresaStanicePracoviskaKontroly> _AdresaStanicePracoviskaKontroly;
+        private List<SekciaCislo> _SekciaCislo;
+        
         public List<PrvaSekcia> PrvaSekcia {
             get { return _PrvaSekcia; }
             set { _PrvaSekcia = value; }
